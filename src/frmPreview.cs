@@ -26,12 +26,14 @@ namespace cycloedit
             try
             {
                 pbTop.Image.Dispose();
+                pbTop.Image = null;
             }
             catch { }
 
             try
             {
                 pbBottom.Image.Dispose();
+                pbBottom.Image = null;
             }
             catch { }
         }
@@ -82,7 +84,7 @@ namespace cycloedit
             //Try and load each image and display.
             try
             {
-                pbTop.Image = Image.FromFile(frmMain.strDriveSelected + "\\CycloDS\\" + frmMain.strSkinsFolder + "\\" + strSkinName + "\\" + strTopScreen);
+                pbTop.Image = Image.FromFile(Path.GetFullPath(frmMain.strDriveSelected + "\\CycloDS\\" + frmMain.strSkinsFolder + "\\" + strSkinName + "\\" + strTopScreen));
             }
             catch
             {
@@ -92,7 +94,7 @@ namespace cycloedit
 
             try
             {
-                pbBottom.Image = Image.FromFile(frmMain.strDriveSelected + "\\CycloDS\\" + frmMain.strSkinsFolder + "\\" + strSkinName + "\\" + strBottomScreen);
+                pbBottom.Image = Image.FromFile(Path.GetFullPath(frmMain.strDriveSelected + "\\CycloDS\\" + frmMain.strSkinsFolder + "\\" + strSkinName + "\\" + strBottomScreen));
             }
             catch
             {
