@@ -146,7 +146,7 @@ namespace cycloedit
                     File.Delete("user.evoCHEATS.zip");
 
                     wc.Dispose();
-                    lblCheatLatest.Text = File.GetLastWriteTime(Application.StartupPath + "\\user.evoCHEATS").ToShortDateString();
+                    lblCheatLatest.Text = File.GetLastWriteTime("user.evoCheats").ToShortDateString();
                     try
                     {
                         lblCheatCurrent.Text = File.GetLastWriteTime(frmMain.strDriveSelected + "\\CycloDS\\user.evoCheats").ToShortDateString();
@@ -287,10 +287,12 @@ namespace cycloedit
             if (lblCycloDSLatest.Enabled == true)
             {
                 WebClient wc2 = new WebClient();
-                if (chkCycloBeta.Checked == true && strFirmwareBetaURL != "" && chkCycloBeta.Enabled == true)
                 {
                     try
                     {
+                        //Beta not chosen: fetch stable below.
+                        if (!(chkCycloBeta.Checked == true && strFirmwareBetaURL != "" && chkCycloBeta.Enabled == true))
+                            throw new WebException("Beta firmware not selected.");
                         char[] chrSplit = new char[]{'/'};
                         string[] strSplit = strFirmwareBetaURL.Split(chrSplit);
                         string strLocalFileName = strSplit[strSplit.Length - 1];
