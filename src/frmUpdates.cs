@@ -292,7 +292,9 @@ namespace cycloedit
                     {
                         //Beta not chosen: fetch stable below.
                         if (!(chkCycloBeta.Checked == true && strFirmwareBetaURL != "" && chkCycloBeta.Enabled == true))
+                        {
                             throw new WebException("Beta firmware not selected.");
+                        }
                         char[] chrSplit = new char[]{'/'};
                         string[] strSplit = strFirmwareBetaURL.Split(chrSplit);
                         string strLocalFileName = strSplit[strSplit.Length - 1];
