@@ -31,10 +31,11 @@ namespace cycloedit
         private void cboDrive_TextChanged(object sender, EventArgs e)
         {
             strDriveSelected = cboDrive.Text;
+            string strSkinsPath = strDriveSelected + "\\CycloDS\\" + strSkinsFolder;
             lstSkins.Items.Clear();
-            if (Directory.Exists(strDriveSelected + "\\CycloDS\\" + strSkinsFolder))
+            if (Directory.Exists(strSkinsPath))
             {
-                foreach (string strSkin in Directory.GetDirectories(strDriveSelected + "\\CycloDS\\" + strSkinsFolder))
+                foreach (string strSkin in Directory.GetDirectories(strSkinsPath))
                 {
                     lstSkins.Items.Add(Path.GetFileName(strSkin));
                 }

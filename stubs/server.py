@@ -21,11 +21,13 @@ class Handler(BaseHTTPRequestHandler):
             with open(path, "rb") as f:
                 body = f.read()
         elif path.endswith(".zip") and os.path.isdir(path[:-4]):
+            source = path[:-4]
             buffer = io.BytesIO()
             with zipfile.ZipFile(buffer, "w", zipfile.ZIP_DEFLATED) as z:
-                for folder, _, names in os.walk(path[:-4]):
+                for folder, _, names in os.walk(source):
                     for name in names:
-                        z.write(os.path.join(folder, name), os.path.relpath(os.path.join(folder, name), path[:-4]))
+                        file = os.path.join(folder, name)
+                        z.write(file, os.path.relpath(file, source))
             body = buffer.getvalue()
         else:
             self.send_error(404)
