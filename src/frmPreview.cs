@@ -44,41 +44,47 @@ namespace cycloedit
             string strCurrentElem;
 
 
+            strTopScreen = "";
+            strBottomScreen = "";
             if (File.Exists(frmMain.strDriveSelected + "\\CycloDS\\" + frmMain.strSkinsFolder + "\\" + strSkinName + "\\skin.xml"))
             {
                 xmlr = new XmlTextReader(frmMain.strDriveSelected + "\\CycloDS\\" + frmMain.strSkinsFolder + "\\" + strSkinName + "\\skin.xml");
                 xmlr.XmlResolver = null;
                 strCurrentElem = "";
 
-                while (xmlr.Read())
+                try
                 {
-                    switch (xmlr.NodeType)
+                    while (xmlr.Read())
                     {
-                        case XmlNodeType.Element:
-                            {
-                                strCurrentElem = xmlr.Name;
-                                switch (strCurrentElem)
+                        switch (xmlr.NodeType)
+                        {
+                            case XmlNodeType.Element:
                                 {
-                                    case "top-bitmap":
-                                        {
-                                            strTopScreen = xmlr.GetAttribute(0);
+                                    strCurrentElem = xmlr.Name;
+                                    switch (strCurrentElem)
+                                    {
+                                        case "top-bitmap":
+                                            {
+                                                strTopScreen = xmlr.GetAttribute(0);
+                                                break;
+                                            }
+                                        case "bottom-bitmap":
+                                            {
+                                                strBottomScreen = xmlr.GetAttribute(0);
+                                                break;
+                                            }
+                                        default:
                                             break;
-                                        }
-                                    case "bottom-bitmap":
-                                        {
-                                            strBottomScreen = xmlr.GetAttribute(0);
-                                            break;
-                                        }
-                                    default:
-                                        break;
+                                    }
+                                    break;                            
                                 }
-                                break;                            
-                            }
 
+
+                        }
 
                     }
-
                 }
+                catch { }
                 xmlr.Close();
             }
             //Try and load each image and display.

@@ -44,6 +44,7 @@ namespace cycloedit
             bool boolCheatUpdate = false;
             bool boolCycloUpdate = false;
             bool boolFirmwareUpdate = false;
+            bool boolVersionsRead = false;
 
 
             if (chkCheat.Checked == false && chkCycloedit.Checked == false && chkCycloFirmware.Checked == false)
@@ -52,19 +53,21 @@ namespace cycloedit
                 return;
             }
 
+            resetForm();
             pbWorking.Visible = true;
             pbWorking.Refresh();
 
             //Get latest CycloDS/CycloEdit versions
             if (chkCycloedit.Checked == true || chkCycloFirmware.Checked == true)
             {
+                XmlTextReader xmlr = null;
                 try
                 {
                     WebClient wc = new WebClient();
                     wc.DownloadFile("http://updates.example/cycloedit/update.xml", "update.xml");
 
                     //Open xml file.
-                    XmlTextReader xmlr = new XmlTextReader("update.xml");
+                    xmlr = new XmlTextReader("update.xml");
                     xmlr.XmlResolver = null;
                     string strCurrentElem = "";
 
@@ -124,9 +127,14 @@ namespace cycloedit
                     pbWorking.Refresh();
                     wc.Dispose();
                     wc = null;
+                    boolVersionsRead = true;
                 }
                 catch
                 {
+                    if (xmlr != null)
+                    {
+                        xmlr.Close();
+                    }
                     MessageBox.Show("There was a problem downloading the updater files.  CycloEdit and CycloDS Firmware will not be updated.");
                 }
             }
@@ -149,6 +157,10 @@ namespace cycloedit
                     lblCheatLatest.Text = File.GetLastWriteTime("user.evoCheats").ToShortDateString();
                     try
                     {
+                        if (!File.Exists(frmMain.strDriveSelected + "\\CycloDS\\user.evoCheats"))
+                        {
+                            throw new FileNotFoundException();
+                        }
                         lblCheatCurrent.Text = File.GetLastWriteTime(frmMain.strDriveSelected + "\\CycloDS\\user.evoCheats").ToShortDateString();
                     }
                     catch
@@ -163,7 +175,7 @@ namespace cycloedit
             }
 
             //Get CycloEdit version info.
-            if (chkCycloedit.Checked == true)
+            if (chkCycloedit.Checked == true && boolVersionsRead == true)
             {
                 lblCycloEditCurrent.Text = frmMain.strVersion;
                 lblCycloEditLatest.Text = strCycloEdit;
@@ -182,7 +194,7 @@ namespace cycloedit
             }
 
             //Get CycloDS Firmware version info
-            if (chkCycloFirmware.Checked == true)
+            if (chkCycloFirmware.Checked == true && boolVersionsRead == true)
             {
                 if (strCycloBeta != "0.00" && chkCycloBeta.Checked == true)
                 {
@@ -316,22 +328,29 @@ namespace cycloedit
                     }
                     catch
                     {
-                        char[] chrSplit2 = new char[] { '/' };
-                        string[] strSplit2 = strFirmwareURL.Split(chrSplit2);
-                        string strLocalFileName2 = strSplit2[strSplit2.Length - 1];
-                        wc2.DownloadFile(strFirmwareURL, strLocalFileName2);
-                        pbWorking.Refresh();
-                        FastZip fz2 = new FastZip();
-                        fz2.ExtractZip(strLocalFileName2, ".", "");
-                        File.Delete(strLocalFileName2);
                         try
                         {
-                            File.Copy("update.evo", frmMain.strDriveSelected + "\\update.evo", true);
-                            strStatusMsg += "Stable firmware copied successfully.  Update will occur on the next DS power up.\n";
+                            char[] chrSplit2 = new char[] { '/' };
+                            string[] strSplit2 = strFirmwareURL.Split(chrSplit2);
+                            string strLocalFileName2 = strSplit2[strSplit2.Length - 1];
+                            wc2.DownloadFile(strFirmwareURL, strLocalFileName2);
+                            pbWorking.Refresh();
+                            FastZip fz2 = new FastZip();
+                            fz2.ExtractZip(strLocalFileName2, ".", "");
+                            File.Delete(strLocalFileName2);
+                            try
+                            {
+                                File.Copy("update.evo", frmMain.strDriveSelected + "\\update.evo", true);
+                                strStatusMsg += "Stable firmware copied successfully.  Update will occur on the next DS power up.\n";
+                            }
+                            catch
+                            {
+                                MessageBox.Show("Could not copy the firmware file over to the microSD.  Disk full?  Firmware update unsuccessful.");
+                            }
                         }
                         catch
                         {
-                            MessageBox.Show("Could not copy the firmware file over to the microSD.  Disk full?  Firmware update unsuccessful.");
+                            MessageBox.Show("There was a problem downloading the firmware.  Firmware update unsuccessful.");
                         }
                     }
                 }
@@ -368,6 +387,12 @@ namespace cycloedit
             lblCycloEditLabel.ForeColor = Color.Black;
             lblFirmwareLabel.ForeColor = Color.Black;
             lblCheatLabel.ForeColor = Color.Black;
+            lblCheatCurrent.Enabled = false;
+            lblCheatLatest.Enabled = false;
+            lblCycloDSCurrent.Enabled = false;
+            lblCycloDSLatest.Enabled = false;
+            lblCycloEditCurrent.Enabled = false;
+            lblCycloEditLatest.Enabled = false;
             btnDoUpdate.Enabled = false;
             btnUpdate.Enabled = true;
             this.Height = 192;

@@ -76,6 +76,9 @@ namespace cycloedit.Tests
                     Preview(main, "Broken", out Image top, out Image bottom));
                 Assert.Equal(new Size(256, 192), top.Size);
                 Assert.Null(bottom);
+
+                File.WriteAllText(Path.Combine(card, "CycloDS", "skins", "Blue", "skin.xml"), "<skin><top-bitmap file=\"top.png\"/><bottom-bitmap");
+                Assert.Equal(new[] { "Unable to display preview of bottom screen of skin.", "Skin Preview" }, Preview(main, "Blue", out _, out _));
             }
         }
     }

@@ -98,9 +98,15 @@ namespace cycloedit.Tests
                 Assert.Equal("N/A", Text(updates, "lblCheatLatest"));
 
                 Ui.Find<CheckBox>(updates, "chkCycloFirmware").Checked = true;
+                Assert.Empty(Click(updates, "btnUpdate"));
                 frmMain.strCycloDSVersion = "4.10";
                 Assert.Equal(new[] { "Nothing to update at this time." }, Click(updates, "btnUpdate"));
                 Assert.False(Ui.Find<Button>(updates, "btnDoUpdate").Enabled);
+
+                File.Delete(Path.Combine(data, "updates.example", "cycloedit", "update.xml"));
+                frmMain.strCycloDSVersion = "4.00";
+                Assert.Equal(new[] { "There was a problem downloading the updater files.  CycloEdit and CycloDS Firmware will not be updated.",
+                    "Nothing to update at this time." }, Click(updates, "btnUpdate"));
             }
         }
 
@@ -124,6 +130,10 @@ namespace cycloedit.Tests
             Assert.Equal("stable", File.ReadAllText(Path.Combine(card, "update.evo")));
 
             Apply(true);
+            Assert.Equal("beta", File.ReadAllText(Path.Combine(card, "update.evo")));
+
+            Directory.Delete(Path.Combine(data, "updates.example", "fw", "stable"), true);
+            Assert.Equal(new[] { "There was a problem downloading the firmware.  Firmware update unsuccessful.", "" }, Apply(false));
             Assert.Equal("beta", File.ReadAllText(Path.Combine(card, "update.evo")));
         }
     }
