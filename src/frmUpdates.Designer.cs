@@ -222,7 +222,7 @@ namespace cycloedit
             this.lblCycloDSLatest.Size = new System.Drawing.Size(27, 13);
             this.lblCycloDSLatest.TabIndex = 35;
             this.lblCycloDSLatest.Text = "N/A";
-            this.lblCycloDSLatest.Click += new System.EventHandler(this.label9_Click);
+            this.lblCycloDSLatest.Click += new System.EventHandler(this.lblCycloDSLatest_Click);
             // 
             // lblCheatLabel
             // 
@@ -252,7 +252,7 @@ namespace cycloedit
             this.lblCheatLatest.Size = new System.Drawing.Size(27, 13);
             this.lblCheatLatest.TabIndex = 38;
             this.lblCheatLatest.Text = "N/A";
-            this.lblCheatLatest.Click += new System.EventHandler(this.label12_Click);
+            this.lblCheatLatest.Click += new System.EventHandler(this.lblCheatLatest_Click);
             // 
             // btnDoUpdate
             // 

@@ -256,12 +256,12 @@ namespace cycloedit
             btnDoUpdate.Enabled = true;
         }
 
-        private void label9_Click(object sender, EventArgs e)
+        private void lblCycloDSLatest_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void label12_Click(object sender, EventArgs e)
+        private void lblCheatLatest_Click(object sender, EventArgs e)
         {
 
         }
