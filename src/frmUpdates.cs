@@ -307,8 +307,7 @@ namespace cycloedit
                         {
                             throw new WebException("Beta firmware not selected.");
                         }
-                        char[] chrSplit = new char[]{'/'};
-                        string[] strSplit = strFirmwareBetaURL.Split(chrSplit);
+                        string[] strSplit = strFirmwareBetaURL.Split('/');
                         string strLocalFileName = strSplit[strSplit.Length - 1];
                         wc2.DownloadFile(strFirmwareBetaURL, strLocalFileName);
                         pbWorking.Refresh();
@@ -330,8 +329,7 @@ namespace cycloedit
                     {
                         try
                         {
-                            char[] chrSplit2 = new char[] { '/' };
-                            string[] strSplit2 = strFirmwareURL.Split(chrSplit2);
+                            string[] strSplit2 = strFirmwareURL.Split('/');
                             string strLocalFileName2 = strSplit2[strSplit2.Length - 1];
                             wc2.DownloadFile(strFirmwareURL, strLocalFileName2);
                             pbWorking.Refresh();
