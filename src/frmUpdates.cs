@@ -299,26 +299,46 @@ namespace cycloedit
             if (lblCycloDSLatest.Enabled == true)
             {
                 WebClient wc2 = new WebClient();
+                try
+                {
+                    //Beta not chosen: fetch stable below.
+                    if (!(chkCycloBeta.Checked == true && strFirmwareBetaURL != "" && chkCycloBeta.Enabled == true))
+                    {
+                        throw new WebException("Beta firmware not selected.");
+                    }
+                    string[] strSplit = strFirmwareBetaURL.Split('/');
+                    string strLocalFileName = strSplit[strSplit.Length - 1];
+                    wc2.DownloadFile(strFirmwareBetaURL, strLocalFileName);
+                    pbWorking.Refresh();
+                    FastZip fz = new FastZip();
+                    fz.ExtractZip(strLocalFileName, ".", "");
+                    File.Delete(strLocalFileName);
+
+                    try
+                    {
+                        File.Copy("update.evo", frmMain.strDriveSelected + "\\update.evo", true);
+                        strStatusMsg += "Beta firmware copied successfully.  Update will occur on the next DS power up.\n";
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Could not copy the firmware file over to the microSD.  Disk full?  Firmware update unsuccessful.");
+                    }
+                }
+                catch
                 {
                     try
                     {
-                        //Beta not chosen: fetch stable below.
-                        if (!(chkCycloBeta.Checked == true && strFirmwareBetaURL != "" && chkCycloBeta.Enabled == true))
-                        {
-                            throw new WebException("Beta firmware not selected.");
-                        }
-                        string[] strSplit = strFirmwareBetaURL.Split('/');
-                        string strLocalFileName = strSplit[strSplit.Length - 1];
-                        wc2.DownloadFile(strFirmwareBetaURL, strLocalFileName);
+                        string[] strSplit2 = strFirmwareURL.Split('/');
+                        string strLocalFileName2 = strSplit2[strSplit2.Length - 1];
+                        wc2.DownloadFile(strFirmwareURL, strLocalFileName2);
                         pbWorking.Refresh();
-                        FastZip fz = new FastZip();
-                        fz.ExtractZip(strLocalFileName, ".", "");
-                        File.Delete(strLocalFileName);
-
+                        FastZip fz2 = new FastZip();
+                        fz2.ExtractZip(strLocalFileName2, ".", "");
+                        File.Delete(strLocalFileName2);
                         try
                         {
                             File.Copy("update.evo", frmMain.strDriveSelected + "\\update.evo", true);
-                            strStatusMsg += "Beta firmware copied successfully.  Update will occur on the next DS power up.\n";
+                            strStatusMsg += "Stable firmware copied successfully.  Update will occur on the next DS power up.\n";
                         }
                         catch
                         {
@@ -327,29 +347,7 @@ namespace cycloedit
                     }
                     catch
                     {
-                        try
-                        {
-                            string[] strSplit2 = strFirmwareURL.Split('/');
-                            string strLocalFileName2 = strSplit2[strSplit2.Length - 1];
-                            wc2.DownloadFile(strFirmwareURL, strLocalFileName2);
-                            pbWorking.Refresh();
-                            FastZip fz2 = new FastZip();
-                            fz2.ExtractZip(strLocalFileName2, ".", "");
-                            File.Delete(strLocalFileName2);
-                            try
-                            {
-                                File.Copy("update.evo", frmMain.strDriveSelected + "\\update.evo", true);
-                                strStatusMsg += "Stable firmware copied successfully.  Update will occur on the next DS power up.\n";
-                            }
-                            catch
-                            {
-                                MessageBox.Show("Could not copy the firmware file over to the microSD.  Disk full?  Firmware update unsuccessful.");
-                            }
-                        }
-                        catch
-                        {
-                            MessageBox.Show("There was a problem downloading the firmware.  Firmware update unsuccessful.");
-                        }
+                        MessageBox.Show("There was a problem downloading the firmware.  Firmware update unsuccessful.");
                     }
                 }
             }
